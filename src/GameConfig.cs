@@ -1,0 +1,4 @@
+public static class GameConfig
+{
+    public static bool CHEAT_ENABLED = true;
+}
